@@ -36,7 +36,7 @@ public class BabysAppController : UserRelationController
     }
 
     [HttpPost]
-    public virtual async Task<BabysCreateResponseDto> InsertAsync(BabysCreateDto input)
+    public virtual async Task<BabysCreateResponseDto> InsertAsync([FromBody] BabysCreateDto input)
     {
         return await _babysAppService.InsertAsync(input).ConfigureAwait(false);
     }
@@ -46,7 +46,7 @@ public class BabysAppController : UserRelationController
     /// create.
     /// </summary>
     [HttpPut]
-    public virtual async Task<BabysCreateResponseDto> UpdateAsync(BabysUpdateDto input)
+    public virtual async Task<BabysCreateResponseDto> UpdateAsync([FromBody] BabysUpdateDto input)
     {
         return await _babysAppService.UpdateAsync(input).ConfigureAwait(false);
     }

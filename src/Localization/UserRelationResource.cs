@@ -1,0 +1,3 @@
+namespace QuaviNia.XTime.UserRelation.Localization;
+
+public class UserRelationResource { }
