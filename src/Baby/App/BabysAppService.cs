@@ -22,7 +22,7 @@ public class BabysAppService(BabysStore store, IHttpContextAccessor httpContextA
         var baby = new Babys { Id = Guid.NewGuid(), UserId = UserId, Name = input.Name, Birthday = input.Birthday };
         if (!store.TryAdd(baby.UserId, baby))
         {
-            throw new BadHttpRequestException("This user has a baby profile already.", 409);
+            throw new BadHttpRequestException("This user has a baby profile already.", StatusCodes.Status409Conflict);
         }
         return Task.FromResult(new BabysCreateResponseDto { Id = baby.Id });
     }
@@ -31,7 +31,7 @@ public class BabysAppService(BabysStore store, IHttpContextAccessor httpContextA
     {
         if (!store.TryGetValue(UserId, out var baby))
         {
-            throw new BadHttpRequestException("This user has no baby profile.", 404);
+            throw new BadHttpRequestException("This user has no baby profile.", StatusCodes.Status404NotFound);
         }
         baby.Name = input.Name;
         baby.Birthday = input.Birthday;
